@@ -16,14 +16,12 @@ namespace Google.ProtocolBuffers.FieldAccess {
     private readonly Accessor[] accessors;
 
     public FieldAccessorTable(MessageDescriptor descriptor, string[] propertyNames) {
-      Descriptor = descriptor;
       accessors = new Accessor[descriptor.Fields.Count];
       for (int i = 0; i < accessors.Length; i++) {
         accessors[i] = new Accessor(descriptor.Fields[i], propertyNames[i]);
       }
+      global::System.Array.Sort(accessors, (a, b) => a.Field.FieldNumber.CompareTo(b.Field.FieldNumber));
     }
-
-    public MessageDescriptor Descriptor { get; private set; }
 
     internal void CheckInitialized(TMessage message) {
       List<string> missing = new List<string>();
@@ -51,11 +49,41 @@ namespace Google.ProtocolBuffers.FieldAccess {
       }
     }
 
+    /// <summary>Writes every set field, in field-number order, and each element of a repeated field.</summary>
+    internal void WriteTo(TMessage message, CodedOutput output) {
+      foreach (Accessor accessor in accessors) {
+        if (accessor.Field.IsRepeated) {
+          foreach (object element in (IList) accessor.OnMessage.GetValue(message)) {
+            accessor.Write(element, output);
+          }
+        } else if ((bool) accessor.Has.GetValue(message)) {
+          accessor.Write(accessor.OnMessage.GetValue(message), output);
+        }
+      }
+    }
+
+    /// <summary>Reads fields into the builder; a field the type does not declare is skipped by its wire type.</summary>
+    internal void MergeFrom(CodedInput input, TBuilder builder) {
+      while (!input.IsAtEnd) {
+        uint tag = input.ReadTag();
+        Accessor accessor = global::System.Array.Find(accessors, a => a.Field.FieldNumber == tag >> 3);
+        if (accessor == null || accessor.WireType != (tag & 7)) {
+          input.SkipField(tag);
+        } else if (accessor.Field.IsRepeated) {
+          ((IList) accessor.OnBuilder.GetValue(builder)).Add(accessor.Read(input));
+        } else {
+          accessor.OnBuilder.SetValue(builder, accessor.Read(input));
+        }
+      }
+    }
+
     private sealed class Accessor {
       internal readonly FieldDescriptor Field;
       internal readonly PropertyInfo Has;
       internal readonly PropertyInfo OnMessage;
       internal readonly PropertyInfo OnBuilder;
+      internal readonly uint WireType;
+      private readonly global::System.Func<byte[], object> parseMessage;
 
       internal Accessor(FieldDescriptor field, string name) {
         Field = field;
@@ -66,6 +94,37 @@ namespace Google.ProtocolBuffers.FieldAccess {
         }
         OnMessage = Bind(typeof(TMessage), name);
         OnBuilder = Bind(typeof(TBuilder), name);
+        WireType = field.FieldType == FieldType.String || field.FieldType == FieldType.Bytes
+            || field.FieldType == FieldType.Message ? 2u : 0u;
+        if (field.FieldType == FieldType.Message) {
+          global::System.Type type = field.IsRepeated ? OnMessage.PropertyType.GetGenericArguments()[0] : OnMessage.PropertyType;
+          MethodInfo parseFrom = type.GetMethod("ParseFrom",
+              BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, new[] { typeof(byte[]) });
+          parseMessage = (global::System.Func<byte[], object>) parseFrom.CreateDelegate(typeof(global::System.Func<byte[], object>));
+        }
+      }
+
+      internal void Write(object value, CodedOutput output) {
+        output.WriteTag(Field.FieldNumber, (int) WireType);
+        switch (Field.FieldType) {
+          case FieldType.Int32: output.WriteVarint((ulong) (int) value); break;
+          case FieldType.Int64: output.WriteVarint((ulong) (long) value); break;
+          case FieldType.UInt64: output.WriteVarint((ulong) value); break;
+          case FieldType.String: output.WriteBytes(global::System.Text.Encoding.UTF8.GetBytes((string) value)); break;
+          case FieldType.Bytes: output.WriteBytes((byte[]) value); break;
+          default: output.WriteBytes(((IMessage) value).ToByteArray()); break;
+        }
+      }
+
+      internal object Read(CodedInput input) {
+        switch (Field.FieldType) {
+          case FieldType.Int32: return (int) input.ReadVarint();
+          case FieldType.Int64: return (long) input.ReadVarint();
+          case FieldType.UInt64: return input.ReadVarint();
+          case FieldType.String: return input.ReadString();
+          case FieldType.Bytes: return input.ReadBytes();
+          default: return parseMessage(input.ReadBytes());
+        }
       }
 
       private static PropertyInfo Bind(global::System.Type type, string name) {
