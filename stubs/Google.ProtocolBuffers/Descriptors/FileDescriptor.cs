@@ -7,12 +7,9 @@ namespace Google.ProtocolBuffers.Descriptors {
     /// <summary>Takes the built descriptor; a registry returned for a second parse with extensions is not used.</summary>
     public delegate ExtensionRegistry InternalDescriptorAssigner(FileDescriptor descriptor);
 
-    private FileDescriptor(string package, IList<MessageDescriptor> messageTypes) {
-      Package = package;
+    private FileDescriptor(IList<MessageDescriptor> messageTypes) {
       MessageTypes = messageTypes;
     }
-
-    public string Package { get; private set; }
 
     /// <summary>The top-level message types, in the order the schema declares them.</summary>
     public IList<MessageDescriptor> MessageTypes { get; private set; }
@@ -50,7 +47,7 @@ namespace Google.ProtocolBuffers.Descriptors {
           }
         }
       }
-      descriptorAssigner(new FileDescriptor(package, messageTypes.AsReadOnly()));
+      descriptorAssigner(new FileDescriptor(messageTypes.AsReadOnly()));
     }
   }
 }

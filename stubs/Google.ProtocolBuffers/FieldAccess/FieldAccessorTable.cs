@@ -37,27 +37,23 @@ namespace Google.ProtocolBuffers.FieldAccess {
 
     /// <summary>Sets in the builder every field that is set in the message, and adds its repeated elements.</summary>
     internal void MergeFrom(TMessage message, TBuilder builder) {
-      foreach (Accessor accessor in accessors) {
-        if (accessor.Field.IsRepeated) {
-          IList list = (IList) accessor.OnBuilder.GetValue(builder);
-          foreach (object element in (IList) accessor.OnMessage.GetValue(message)) {
-            list.Add(element);
-          }
-        } else if ((bool) accessor.Has.GetValue(message)) {
-          accessor.OnBuilder.SetValue(builder, accessor.OnMessage.GetValue(message));
-        }
-      }
+      ForEachValue(message, (accessor, value) => accessor.Put(builder, value));
     }
 
     /// <summary>Writes every set field, in field-number order, and each element of a repeated field.</summary>
     internal void WriteTo(TMessage message, CodedOutput output) {
+      ForEachValue(message, (accessor, value) => accessor.Write(value, output));
+    }
+
+    /// <summary>Hands on the value of every set field, and each element of a repeated field, in field-number order.</summary>
+    private void ForEachValue(TMessage message, global::System.Action<Accessor, object> action) {
       foreach (Accessor accessor in accessors) {
         if (accessor.Field.IsRepeated) {
           foreach (object element in (IList) accessor.OnMessage.GetValue(message)) {
-            accessor.Write(element, output);
+            action(accessor, element);
           }
         } else if ((bool) accessor.Has.GetValue(message)) {
-          accessor.Write(accessor.OnMessage.GetValue(message), output);
+          action(accessor, accessor.OnMessage.GetValue(message));
         }
       }
     }
@@ -69,10 +65,8 @@ namespace Google.ProtocolBuffers.FieldAccess {
         Accessor accessor = global::System.Array.Find(accessors, a => a.Field.FieldNumber == tag >> 3);
         if (accessor == null || accessor.WireType != (tag & 7)) {
           input.SkipField(tag);
-        } else if (accessor.Field.IsRepeated) {
-          ((IList) accessor.OnBuilder.GetValue(builder)).Add(accessor.Read(input));
         } else {
-          accessor.OnBuilder.SetValue(builder, accessor.Read(input));
+          accessor.Put(builder, accessor.Read(input));
         }
       }
     }
@@ -101,6 +95,15 @@ namespace Google.ProtocolBuffers.FieldAccess {
           MethodInfo parseFrom = type.GetMethod("ParseFrom",
               BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, new[] { typeof(byte[]) });
           parseMessage = (global::System.Func<byte[], object>) parseFrom.CreateDelegate(typeof(global::System.Func<byte[], object>));
+        }
+      }
+
+      /// <summary>Sets a single field in the builder, or adds an element to a repeated one.</summary>
+      internal void Put(TBuilder builder, object value) {
+        if (Field.IsRepeated) {
+          ((IList) OnBuilder.GetValue(builder)).Add(value);
+        } else {
+          OnBuilder.SetValue(builder, value);
         }
       }
 
