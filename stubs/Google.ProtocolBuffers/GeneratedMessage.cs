@@ -24,7 +24,7 @@ namespace Google.ProtocolBuffers {
     public static TMessage ParseFrom(byte[] data) {
       TBuilder builder = new TBuilder();
       builder.result.FieldAccessors.MergeFrom(new CodedInput(data), builder);
-      return builder.Build();
+      return builder.BuildLast();
     }
   }
 
@@ -41,11 +41,16 @@ namespace Google.ProtocolBuffers {
 
     /// <summary>Returns the message, or throws UninitializedMessageException naming every unset required field.</summary>
     public TMessage Build() {
-      TMessage built = result;
-      built.FieldAccessors.CheckInitialized(built);
+      TMessage built = BuildLast();
       result = new TMessage();
       built.FieldAccessors.MergeFrom(built, (TBuilder) this);
       return built;
+    }
+
+    /// <summary>Build for a builder that is not used again: it hands out its message without keeping a copy.</summary>
+    internal TMessage BuildLast() {
+      result.FieldAccessors.CheckInitialized(result);
+      return result;
     }
   }
 }
