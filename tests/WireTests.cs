@@ -51,6 +51,10 @@ public class WireTests {
     Assert.Equal(("玩家", -5, ulong.MaxValue), (role.Nickname, role.Gold, role.Suggestedtime));
     Assert.False(role.HasUserid);
     Assert.Equal(9000000000, response.Sync.Notice.RewardRank);
+
+    // A second sync { role { level 7 } } merges into the first, as protoc decodes it.
+    role = S_Common_response.ParseFrom(Response.Concat(new byte[] { 0x2a, 0x04, 0x0a, 0x02, 0x38, 0x07 }).ToArray()).Sync.Role;
+    Assert.Equal(("玩家", 7, -5), (role.Nickname, role.Level, role.Gold));
   }
 
   [Fact]

@@ -1,6 +1,7 @@
 // Stand-in for the protobuf-csharp-port runtime (Google.ProtocolBuffers): own code, written from its callers.
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Google.ProtocolBuffers.Descriptors;
 
@@ -58,7 +59,10 @@ namespace Google.ProtocolBuffers.FieldAccess {
       }
     }
 
-    /// <summary>Reads fields into the builder; a field the type does not declare is skipped by its wire type.</summary>
+    /// <summary>
+    /// Reads fields into the builder; a field the type does not declare is skipped by its wire type, and a single
+    /// message field that comes again merges into the value read before.
+    /// </summary>
     internal void MergeFrom(CodedInput input, TBuilder builder) {
       while (!input.IsAtEnd) {
         uint tag = input.ReadTag();
@@ -66,7 +70,7 @@ namespace Google.ProtocolBuffers.FieldAccess {
         if (accessor == null || accessor.WireType != (tag & 7)) {
           input.SkipField(tag);
         } else {
-          accessor.Put(builder, accessor.Read(input));
+          accessor.Put(builder, accessor.Read(input, builder.result));
         }
       }
     }
@@ -119,14 +123,19 @@ namespace Google.ProtocolBuffers.FieldAccess {
         }
       }
 
-      internal object Read(CodedInput input) {
+      internal object Read(CodedInput input, TMessage message) {
         switch (Field.FieldType) {
           case FieldType.Int32: return (int) input.ReadVarint();
           case FieldType.Int64: return (long) input.ReadVarint();
           case FieldType.UInt64: return input.ReadVarint();
           case FieldType.String: return input.ReadString();
           case FieldType.Bytes: return input.ReadBytes();
-          default: return parseMessage(input.ReadBytes());
+          default:
+            byte[] bytes = input.ReadBytes();
+            if (!Field.IsRepeated && (bool) Has.GetValue(message)) {
+              bytes = ((IMessage) OnMessage.GetValue(message)).ToByteArray().Concat(bytes).ToArray();
+            }
+            return parseMessage(bytes);
         }
       }
 
